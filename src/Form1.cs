@@ -2144,7 +2144,7 @@ using BoatWeighIn.Properties;
       }
 
       if (e.ColumnIndex == 1) {
-        currentFileName = (string)dataGridView1[3, e.RowIndex].Value;
+        currentFileName = (string)dataGridView1[4, e.RowIndex].Value;
         dataGridView1.Rows[this.dataGridView1.Rows.Count - 1].Cells[0].Value =Resources.blank;
         dataGridView1.Rows[this.dataGridView1.Rows.Count - 1].Cells[1].Value = Resources.blank;
         dataGridView1.Rows[this.dataGridView1.Rows.Count - 1].Cells[2].Value = Resources.blank;
@@ -2253,7 +2253,10 @@ using BoatWeighIn.Properties;
           columnNames.Add(new string[] { Ref1, name, file });
         }
         DataTable dt = ImageUtils.ConvertListToDataTable(columnNames);
+        // Mono's grid throws where it autosizes a bound column before its rows have cells for it.
+        dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
         dataGridView1.DataSource = dt;
+        dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 
         int numRows = dataGridView1.RowCount;
         for (int i = 0; i < numRows; i++)

@@ -99,15 +99,22 @@ namespace BoatWeighIn.Tests {
       dialog.DialogResult = DialogResult.Cancel;
     }
 
-    /// <summary>Types the files' names into a file dialog and presses its Open or Save button.</summary>
+    /// <summary>
+    /// Types the files' folder into a file dialog and presses Open, which goes there, then types
+    /// their names and presses Open or Save once the Timer's tick is over.
+    /// </summary>
     public static Action<Form> Choose(params string[] files) {
       return dialog => {
         object owner = dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
         Func<string, object> field = name =>
           typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        ((ComboBox)field("fileNameComboBox")).Text = files.Length == 1 ? files[0]
-          : string.Join(" ", files.Select(file => "\"" + file + "\""));
-        ((Button)field("openSaveButton")).PerformClick();
+        ComboBox fileName = (ComboBox)field("fileNameComboBox");
+        Button button = (Button)field("openSaveButton");
+        fileName.Text = Path.GetDirectoryName(files[0]);
+        button.PerformClick();
+        fileName.Text = files.Length == 1 ? Path.GetFileName(files[0])
+          : string.Join(" ", files.Select(file => "\"" + Path.GetFileName(file) + "\""));
+        dialog.BeginInvoke((Action)button.PerformClick);
       };
     }
 
