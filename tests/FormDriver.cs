@@ -31,6 +31,8 @@ namespace BoatWeighIn.Tests {
     public FormDriver(string cfg) {
       Directory.CreateDirectory(Folder);
       Environment.CurrentDirectory = Folder;
+      // Mono's file dialogs start on the desktop folder, which a machine without one can't open.
+      Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Folder);
       if (cfg != null) File.WriteAllText(CfgFile, cfg);
       // BoatWeighInConfig keeps the pairs of every load in one static list.
       ((IList)typeof(Form1).Assembly.GetType("BoatWeighIn.BoatWeighInConfig")
@@ -68,11 +70,13 @@ namespace BoatWeighIn.Tests {
       using (Timer timer = new Timer()) {
         timer.Interval = 100;
         timer.Tick += (sender, e) => {
-          foreach (Form open in Application.OpenForms.Cast<Form>().ToArray()) {
+          // The newest dialog is the one on top: one answer a tick.
+          foreach (Form open in Application.OpenForms.Cast<Form>().Reverse().ToArray()) {
             if (open == Form || !open.Visible || !seen.Add(open)) continue;
             FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             texts.Add(text == null ? open.Text : (string)text.GetValue(open));
             (queue.Count > 0 ? queue.Dequeue() : Ok)(open);
+            break;
           }
         };
         timer.Start();
