@@ -6,10 +6,7 @@ using Xunit;
 namespace BoatWeighIn.Tests {
   public class DocTests {
     private static void PostStatement(FormDriver app) {
-      app.Get<ComboBox>("cbTeam").SelectedItem = "Lakeside Rowing";
-      app.Get<ComboBox>("cbEvent").SelectedItem = "Women's Novice 4+";
-      app.Type("txtFinalWeightLbs", "118.5");
-      Assert.Empty(app.Press("btnPostToDoc"));
+      app.Post("Lakeside Rowing", "Women's Novice 4+", "118.5");
     }
 
     private static string PdfText(string pdf) {

@@ -54,6 +54,14 @@ namespace BoatWeighIn.Tests {
       Get<Control>(name).Text = text;
     }
 
+    /// <summary>Chooses crew and event, types the final weight in lbs and presses Add To Doc.</summary>
+    public void Post(string crew, string evt, string finalLbs) {
+      Get<ComboBox>("cbTeam").SelectedItem = crew;
+      Get<ComboBox>("cbEvent").SelectedItem = evt;
+      Type("txtFinalWeightLbs", finalLbs);
+      Assert.Empty(Press("btnPostToDoc"));
+    }
+
     /// <summary>Opens the control's tab, as a user must, and clicks the button.</summary>
     public List<string> Press(string button, params Action<Form>[] answers) {
       Button b = Get<Button>(button);

@@ -26,10 +26,7 @@ namespace BoatWeighIn.Tests {
       using (FtpServer ftp = new FtpServer())
       using (FormDriver app = new FormDriver(ftp.Cfg)) {
         Assert.EndsWith(" was not found", app.Press("btnUploadDoc", FormDriver.Yes)[1]);
-        app.Get<ComboBox>("cbTeam").SelectedItem = "Riverside RC";
-        app.Get<ComboBox>("cbEvent").SelectedItem = "Men's Varsity 8+";
-        app.Type("txtFinalWeightLbs", "215");
-        app.Press("btnPostToDoc");
+        app.Post("Riverside RC", "Men's Varsity 8+", "215");
         app.Press("btnSaveToPDF");
         string pdf = "C:\\BoatWeighInFiles\\Riverside RC_Men's Varsity 8+.pdf";
         Assert.Equal(new[] { "Upload " + pdf, "Upload of " + pdf + " completed.", "Web list updated" },

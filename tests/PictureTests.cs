@@ -101,10 +101,7 @@ namespace BoatWeighIn.Tests {
     [Fact]
     public void SeatBoxesMarkTheDiagramAndAddToDocumentPastesIt() {
       using (FormDriver app = new FormDriver()) {
-        app.Get<ComboBox>("cbTeam").SelectedItem = "Riverside RC";
-        app.Get<ComboBox>("cbEvent").SelectedItem = "Men's Novice 4+";
-        app.Type("txtFinalWeightLbs", "120");
-        app.Press("btnPostToDoc");
+        app.Post("Riverside RC", "Men's Novice 4+", "120");
         Color mark = ResourceColor("scale40");
         PictureBox diagram = app.Get<PictureBox>("pictureBox1");
         CheckBox seat = app.Get<CheckBox>("ckb_1");

@@ -5,11 +5,6 @@ using Xunit;
 
 namespace BoatWeighIn.Tests {
   public class WeightTests {
-    private static void ChooseCrewAndEvent(FormDriver app, string crew, string evt) {
-      app.Get<ComboBox>("cbTeam").SelectedItem = crew;
-      app.Get<ComboBox>("cbEvent").SelectedItem = evt;
-    }
-
     [Fact]
     public void TestWeightUnderTheMinimumShowsWhatToAddAndOneAtItBecomesTheFinalWeight() {
       using (FormDriver app = new FormDriver()) {
@@ -78,7 +73,8 @@ namespace BoatWeighIn.Tests {
     [Fact]
     public void AddToDocWritesTheStatement() {
       using (FormDriver app = new FormDriver()) {
-        ChooseCrewAndEvent(app, "Riverside RC", "Men's Varsity 8+");
+        app.Get<ComboBox>("cbTeam").SelectedItem = "Riverside RC";
+        app.Get<ComboBox>("cbEvent").SelectedItem = "Men's Varsity 8+";
         app.Type("txtTestWeightLbs", "215");
         Assert.Empty(app.Press("btnPostToDoc"));
         string doc = app.Text("richTextBox1");
