@@ -2153,7 +2153,7 @@ using BoatWeighIn.Properties;
         DialogResult dialogResult = MessageBox.Show(myMsg, "Confirm", MessageBoxButtons.YesNo);
         if (dialogResult == DialogResult.Yes)
         {
-          dataGridView1.Rows.RemoveAt(currentRow);
+          ((DataRowView)dataGridView1.Rows[currentRow].DataBoundItem).Delete();
         }
         // After a possible removal the last row is the placeholder again, and it gets blank icons
         // instead of the plus and minus images.

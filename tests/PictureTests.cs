@@ -68,14 +68,19 @@ namespace BoatWeighIn.Tests {
       using (FormDriver app = new FormDriver()) {
         string first = Picture(app, "bow.png", 100, 100);
         string second = Picture(app, "stern.png", 100, 100);
-        app.Press("btnSelectFiles", FormDriver.Choose(first, second));
+        string third = Picture(app, "rigger.png", 100, 100);
+        app.Press("btnSelectFiles", FormDriver.Choose(first, second, third));
         DataGridView grid = app.Get<DataGridView>("dataGridView1");
         Assert.Equal(new[] { "Do you really want to remove Seq 2 | stern.png" },
           app.Answer(() => ClickCell(app, 1, 1), FormDriver.No));
-        Assert.Equal(3, grid.RowCount);
+        Assert.Equal(4, grid.RowCount);
         app.Answer(() => ClickCell(app, 1, 1), FormDriver.Yes);
-        Assert.Equal(2, grid.RowCount);
-        Assert.Equal("bow.png", grid[4, 0].Value);
+        Assert.Equal(3, grid.RowCount);
+        Assert.Equal(new object[] { "bow.png", first, "rigger.png", third },
+          new[] { grid[4, 0].Value, grid[5, 0].Value, grid[4, 1].Value, grid[5, 1].Value });
+        app.Get<ComboBox>("cbTeam").SelectedItem = "Harbour BC";
+        ClickCell(app, 0, 1);
+        Assert.Equal("Seq 2 | Harbour BC | rigger.png", app.Text("txtCaption"));
 
         ClickCell(app, 2, 0);
         Preview(app);
