@@ -12,5 +12,6 @@ cfg="$run/C:\\BoatWeighInFiles\\BoatWeighIn.cfg"
 /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u boat -P weighin -d "$run/ftp" -w &
 ftp=$!
 trap 'kill $ftp' EXIT
+export XDG_DESKTOP_DIR="$run"
 cd "$run"
 mono ../src/bin/Debug/net48/BoatWeighIn.exe
