@@ -80,8 +80,8 @@ namespace BoatWeighIn {
           return result;
         }
 
-        // With a null provider, '/' stands for the current culture's date separator.
-        if ( DateTime.TryParseExact ( dateValue, defaultConfigFormat, null, System.Globalization.DateTimeStyles.None,
+        // The invariant culture keeps '/' a slash, whatever the machine's date separator.
+        if ( DateTime.TryParseExact ( dateValue, defaultConfigFormat, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None,
                                   out result ) ) {
         }
 
