@@ -2482,7 +2482,7 @@ using BoatWeighIn.Properties;
       cbTeam.Text = "Team name";
       rbBoat4.Checked = false;
       rbBoat8.Checked = true;
-      lblWeight.Text = rbBoat8.Checked ? "211.64 lbs  / 96 kg" : " 112.44 lbs / 51 kg";
+      lblWeight.Text = rbBoat8.Checked ? weight8 : weight4;
       txtBoatName.Text = "Team boat name";
       txtBoatColor.Text = "Team colors";
       txtTestWeightLbs.Text = "tst #";
@@ -2850,7 +2850,11 @@ using BoatWeighIn.Properties;
     }
 
     private void btnRemoteDir_Click(object sender, EventArgs e) {
-      RemoteDir();
+      try {
+        RemoteDir();
+      } catch (Exception ex) {
+        Log("Update Remote " + ex.Message, true);
+      }
     }
 
     private void RemoteDir() {
@@ -2902,14 +2906,19 @@ using BoatWeighIn.Properties;
         string localFile;
         foreach (string file in openFileDialog2.FileNames) {
           localFile = file;
-          FTPMethods.UploadFile(txtFTPServerURL.Text, txtUserName.Text, txtPassword.Text, localFile);
+          try {
+            FTPMethods.UploadFile(txtFTPServerURL.Text, txtUserName.Text, txtPassword.Text, localFile);
+          } catch (Exception ex) {
+            Log("Upload of " + localFile + " failed, and the files after it were not uploaded.\n" + ex.Message, true);
+            return;
+          }
           Log("\t" + localFile, false);
         }
         Log("Upload completed", true);
         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
       }
       // The remote index is rebuilt even when the dialog is cancelled.
-      RemoteDir();
+      btnRemoteDir_Click(sender, e);
     }
 
     private void LoadWebBrowser() {
@@ -2959,7 +2968,9 @@ using BoatWeighIn.Properties;
     }
 
     private void btnReAddPictures_Click(object sender, EventArgs e) {
-      richTextBox1.AppendText(rtbPicturesTab.Text);
+      // The buffer's RTF is inserted at the end, so its pictures come back with it.
+      richTextBox1.Select(richTextBox1.TextLength, 0);
+      richTextBox1.SelectedRtf = rtbPicturesTab.Rtf;
     }
 
     /// <summary>
@@ -2988,7 +2999,12 @@ using BoatWeighIn.Properties;
       // This button toggles. The first click loads the config text into richTextBox1, replacing
       // the document, and the second click saves it.
       if (!cfgMaint) {
-        loadCfgForEdit();
+        try {
+          loadCfgForEdit();
+        } catch (Exception ex) {
+          Log("Load CFG " + ex.Message, true);
+          return;
+        }
         Log("CFG file loaded for edit", false);
       }
       else {

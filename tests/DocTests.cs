@@ -105,6 +105,10 @@ namespace BoatWeighIn.Tests {
         Assert.EndsWith("crewname = Quay Scullers\n", File.ReadAllText(FormDriver.CfgFile));
         Assert.Equal("Load CFG", app.Text("btnLoadConfig"));
         Assert.Equal("", app.Text("richTextBox1"));
+
+        File.Delete(FormDriver.CfgFile);
+        Assert.StartsWith("Load CFG ", Assert.Single(app.Press("btnLoadConfig")));
+        Assert.Equal("Load CFG", app.Text("btnLoadConfig"));
       }
     }
   }

@@ -56,6 +56,13 @@ namespace BoatWeighIn.Tests {
         Assert.Equal(new[] { "Web list updated", "Files removed.\nWeb list updated" }, app.Press("btnRemovePDFFiles"));
         Assert.Equal(new[] { "index.html" }, ftp.Files().Select(Path.GetFileName));
         Assert.DoesNotContain(".pdf", Index(ftp));
+
+        app.Type("txtPassword", "wrong");
+        Assert.StartsWith("Update Remote ", Assert.Single(app.Press("btnRemoteDir")));
+        string a = Path.Combine(app.Folder, "a.pdf");
+        Assert.StartsWith("Upload of " + a + " failed, and the files after it were not uploaded.\n",
+          app.Press("btnUploadPDFFiles", FormDriver.Choose(a, Path.Combine(app.Folder, "b.pdf")))[2]);
+        Assert.Equal(new[] { "index.html" }, ftp.Files().Select(Path.GetFileName));
       }
     }
 

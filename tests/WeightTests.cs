@@ -123,13 +123,13 @@ namespace BoatWeighIn.Tests {
 
     [Fact]
     public void ResetFormAndTheNowButtons() {
-      using (FormDriver app = new FormDriver()) {
+      using (FormDriver app = new FormDriver(FormDriver.Sample.Replace("weight8_kg = 96", "weight8_kg = 98"))) {
         app.Get<ComboBox>("cbEvent").SelectedItem = "Men's Novice 4+";
         app.Press("btnResetForm");
         Assert.Equal("My regatta name", app.Text("txtRegattaName"));
         Assert.Equal("Team name", app.Text("cbTeam"));
         Assert.True(app.Get<RadioButton>("rbBoat8").Checked);
-        Assert.Equal("211.64 lbs  / 96 kg", app.Text("lblWeight"));
+        Assert.Equal("211.64 lb / 98 kg", app.Text("lblWeight"));
 
         DateTimePicker certDate = app.Get<DateTimePicker>("dtpCertDate");
         DateTimePicker signOff = app.Get<DateTimePicker>("dtpRefSignOff");
