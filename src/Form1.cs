@@ -2106,6 +2106,7 @@ using BoatWeighIn.Properties;
         Image image = Image.FromFile(@file);
         // The preview is scaled with bounds of 300 by 300. Grid thumbnails use 60 by 60.
         Image scaledImg = ImageUtils.ScaleImage(image, 300, 300);
+        image.Dispose();
   			pcBox.Height = scaledImg.Height;
 			  pcBox.Width = scaledImg.Width;
 			  pcBox.Image = scaledImg;
@@ -2266,6 +2267,7 @@ using BoatWeighIn.Properties;
           if (displayFile == null) continue;
           Image image = Image.FromFile(displayFile);
           Image scaledImg = ImageUtils.ScaleImage(image, 60, 60);
+          image.Dispose();
           dataGridView1[2, i].Value = scaledImg;
         }
 
@@ -2286,9 +2288,8 @@ using BoatWeighIn.Properties;
       oSaveFileDialog.RestoreDirectory = true;
       oSaveFileDialog.FileName = txtRTDoc.Text;
       RichTextBoxStreamType fileType = RichTextBoxStreamType.RichText;
-      if (oSaveFileDialog.ShowDialog() == DialogResult.OK) {
-        richTextBox1.SaveFile(oSaveFileDialog.FileName, fileType);
-      }
+      if (oSaveFileDialog.ShowDialog() != DialogResult.OK) return;
+      richTextBox1.SaveFile(oSaveFileDialog.FileName, fileType);
 
       // now clear other tab docs
       rtbRegattaTab.Clear();
@@ -2303,10 +2304,11 @@ using BoatWeighIn.Properties;
       OpenFileDialog newFileDialog = new OpenFileDialog();
       try {
         newFileDialog.Filter = "Rich Text Files|*.rtf";
-        if (newFileDialog.ShowDialog() == DialogResult.OK)
+        if (newFileDialog.ShowDialog() == DialogResult.OK) {
           richTextBox1.LoadFile(newFileDialog.FileName,
               RichTextBoxStreamType.RichText);
-        txtRTDoc.Text = newFileDialog.FileName;
+          txtRTDoc.Text = newFileDialog.FileName;
+        }
       }
       catch (Exception ex) {
         MessageBox.Show(ex.Message);
@@ -2735,6 +2737,7 @@ using BoatWeighIn.Properties;
       Image image = baseImage;
       Graphics g = Graphics.FromImage(baseImage);
       g.DrawImage(newImage, x, y);
+      g.Dispose();
       return image;
     }
 
@@ -2789,8 +2792,9 @@ using BoatWeighIn.Properties;
           i++;
         } else {
           richTextBox1.Select(i, 1);
-          e.Graphics.DrawString(richTextBox1.SelectedText, 
-            richTextBox1.SelectionFont, new SolidBrush(richTextBox1.SelectionColor), new Point(x, y));
+          using (SolidBrush brush = new SolidBrush(richTextBox1.SelectionColor))
+            e.Graphics.DrawString(richTextBox1.SelectedText, 
+              richTextBox1.SelectionFont, brush, new Point(x, y));
 
           x += 8; // Change this if your font size is not 8
           i++;
