@@ -38,7 +38,7 @@ using BoatWeighIn.Properties;
     private Label label8;
     private Label label9;
     private TextBox txtScaleCertBy;
-    private TextBox txtScaleMgt;
+    private TextBox txtScaleMfg;
     private Label label10;
     private Label label7;
     private Label label11;
@@ -162,7 +162,7 @@ using BoatWeighIn.Properties;
     private string weight8 = "";
     private string weight4 = "";
     private string workingPath = "C:\\BoatWeighInFiles\\";
-    private string rft_ext = ".rtf";
+    private string rtf_ext = ".rtf";
     private string rtf_wa_ext = "_WA.rtf";
     private string pdf_ext = ".pdf";
     private string pdf_wa_ext = "_WA.pdf";
@@ -251,7 +251,7 @@ using BoatWeighIn.Properties;
       txtRegattaName.Text = boatWeighInConfig.GetCFGValue("regattaname");
       txtSanctionedBy.Text = boatWeighInConfig.GetCFGValue("sanctionedby");
       txtVenue.Text = boatWeighInConfig.GetCFGValue("venue");
-      txtScaleMgt.Text = boatWeighInConfig.GetCFGValue("scalemfg");
+      txtScaleMfg.Text = boatWeighInConfig.GetCFGValue("scalemfg");
       txtScaleCertBy.Text = boatWeighInConfig.GetCFGValue("scalecertby");
 
       try {
@@ -356,7 +356,7 @@ using BoatWeighIn.Properties;
             this.label8 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
             this.txtScaleCertBy = new System.Windows.Forms.TextBox();
-            this.txtScaleMgt = new System.Windows.Forms.TextBox();
+            this.txtScaleMfg = new System.Windows.Forms.TextBox();
             this.rtbRegattaTab = new System.Windows.Forms.RichTextBox();
             this.btnResetForm = new System.Windows.Forms.Button();
             this.btnPostToDoc = new System.Windows.Forms.Button();
@@ -569,7 +569,7 @@ using BoatWeighIn.Properties;
             this.groupBox4.Controls.Add(this.label8);
             this.groupBox4.Controls.Add(this.label9);
             this.groupBox4.Controls.Add(this.txtScaleCertBy);
-            this.groupBox4.Controls.Add(this.txtScaleMgt);
+            this.groupBox4.Controls.Add(this.txtScaleMfg);
             this.groupBox4.Location = new System.Drawing.Point(17, 173);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(873, 106);
@@ -639,12 +639,12 @@ using BoatWeighIn.Properties;
             this.txtScaleCertBy.Size = new System.Drawing.Size(346, 20);
             this.txtScaleCertBy.TabIndex = 6;
             // 
-            // txtScaleMgt
+            // txtScaleMfg
             // 
-            this.txtScaleMgt.Location = new System.Drawing.Point(65, 19);
-            this.txtScaleMgt.Name = "txtScaleMgt";
-            this.txtScaleMgt.Size = new System.Drawing.Size(346, 20);
-            this.txtScaleMgt.TabIndex = 5;
+            this.txtScaleMfg.Location = new System.Drawing.Point(65, 19);
+            this.txtScaleMfg.Name = "txtScaleMfg";
+            this.txtScaleMfg.Size = new System.Drawing.Size(346, 20);
+            this.txtScaleMfg.TabIndex = 5;
             // 
             // rtbRegattaTab
             // 
@@ -1288,7 +1288,7 @@ using BoatWeighIn.Properties;
       this.ckb_1.TabIndex = 2;
       this.ckb_1.Text = "Bow";
       this.ckb_1.UseVisualStyleBackColor = true;
-      this.ckb_1.CheckedChanged += new System.EventHandler(this.ck8_1_CheckedChanged);
+      this.ckb_1.CheckedChanged += new System.EventHandler(this.ckb_1_CheckedChanged);
       // 
       // pictureBox2
       // 
@@ -2442,7 +2442,7 @@ using BoatWeighIn.Properties;
       AppendDoc(1,  "Riggers:  " + cbRigger.Text);
       AppendDoc(1, "\n--------------------------------------------------\n");
       if (cbIncludeScalesInfo.Checked) {
-        AppendDoc(1, "Scale Mgr:  " + txtScaleMgt.Text);
+        AppendDoc(1, "Scale Mgr:  " + txtScaleMfg.Text);
         AppendDoc(1, "Scale Cert By:  " + txtScaleCertBy.Text);
         AppendDoc(1, "Scale Cert On:  " + dtpCertDate.Value.ToLongDateString() + " " + dtpCertDate.Value.ToLongTimeString());
         AppendDoc(1, "\n--------------------------------------------------\n");
@@ -2479,7 +2479,7 @@ using BoatWeighIn.Properties;
       txtRegattaName.Text = "My regatta name";
       txtSanctionedBy.Text = "Santioning body";
       txtVenue.Text = "Regatta venue";
-      txtScaleMgt.Text = "Scale mfg";
+      txtScaleMfg.Text = "Scale mfg";
       txtScaleCertBy.Text = "Scale certifier";
       cbTeam.Text = "Team name";
       rbBoat4.Checked = false;
@@ -2525,15 +2525,15 @@ using BoatWeighIn.Properties;
         txtFinalWeightKgs.Text = "";
       }
 
-      double max_lbs = 0;
+      double min_lbs = 0;
       if (rbBoat8.Checked) {
         // Double.Parse throws if the configured minimum does not parse as a number in the current
         // culture.
-        max_lbs = Double.Parse(weight8_lb);
-        populateTestWeightLbs(max_lbs);
+        min_lbs = Double.Parse(weight8_lb);
+        populateTestWeightLbs(min_lbs);
       } else if (rbBoat4.Checked){
-        max_lbs = Double.Parse(weight4_lb);
-        populateTestWeightLbs(max_lbs);
+        min_lbs = Double.Parse(weight4_lb);
+        populateTestWeightLbs(min_lbs);
       }
     }
 
@@ -2547,24 +2547,24 @@ using BoatWeighIn.Properties;
         txtFinalWeightLbs.Text = "";
       }
 
-      double max_kgs = 0;
+      double min_kgs = 0;
       if (rbBoat8.Checked) {
-        max_kgs = Double.Parse(weight8_kg);
-        populateTestWeightKgs(max_kgs);
+        min_kgs = Double.Parse(weight8_kg);
+        populateTestWeightKgs(min_kgs);
       } else if (rbBoat4.Checked){
-        max_kgs = Double.Parse(weight4_kg);
-        populateTestWeightKgs(max_kgs);
+        min_kgs = Double.Parse(weight4_kg);
+        populateTestWeightKgs(min_kgs);
       }
     }
 
-    private void populateTestWeightLbs(double max_lbs) {
+    private void populateTestWeightLbs(double min_lbs) {
       if (WeightsAndConversionUtils.isNumber(txtTestWeightLbs.Text)) {
         double test_w_lbs = Double.Parse(txtTestWeightLbs.Text);
-        if (test_w_lbs < max_lbs) {
+        if (test_w_lbs < min_lbs) {
           txtTestWeightLbs.ForeColor = Color.Crimson;
           // The shortfall is shown as test minus minimum, so it is negative. For example, 200
           // against 211.64 shows "-11.64". The final weight is cleared until ballast is added.
-          txtAddWeightLbs.Text = (test_w_lbs - max_lbs).ToString("0.00");
+          txtAddWeightLbs.Text = (test_w_lbs - min_lbs).ToString("0.00");
           txtFinalWeightLbs.Text = "";
           weight_added = true;
         } else {
@@ -2577,12 +2577,12 @@ using BoatWeighIn.Properties;
       }
     }
 
-    private void populateTestWeightKgs(double max_kgs) {
+    private void populateTestWeightKgs(double min_kgs) {
       if (WeightsAndConversionUtils.isNumber(txtTestWeightKgs.Text)) {
         double test_w_kgs = Double.Parse(txtTestWeightKgs.Text);        
-        if (test_w_kgs < max_kgs) {
+        if (test_w_kgs < min_kgs) {
           txtTestWeightKgs.ForeColor = Color.Crimson;
-          txtAddWeightKgs.Text = (test_w_kgs - max_kgs).ToString("0.00");
+          txtAddWeightKgs.Text = (test_w_kgs - min_kgs).ToString("0.00");
           txtFinalWeightKgs.Text = "";
           weight_added = true;
         } else {
@@ -2620,7 +2620,7 @@ using BoatWeighIn.Properties;
       txtFinalWeightLbs.Text = "";
     }
 
-    private void ck8_1_CheckedChanged(object sender, EventArgs e) {
+    private void ckb_1_CheckedChanged(object sender, EventArgs e) {
       UpdateBoatPositions();
     }
 
@@ -2726,7 +2726,7 @@ using BoatWeighIn.Properties;
       //
       // ---
       if (weight_added && !txtRTDoc.Text.Contains(rtf_wa_ext))
-        txtRTDoc.Text = txtRTDoc.Text.Replace(rft_ext, rtf_wa_ext); 
+        txtRTDoc.Text = txtRTDoc.Text.Replace(rtf_ext, rtf_wa_ext); 
     }
 
     /// <summary>

@@ -20,14 +20,14 @@ namespace BoatWeighIn {
         start.UseShellExecute = false;
         start.RedirectStandardOutput = true;
         start.RedirectStandardError = true;
-        string said;
+        string output;
         using (Process soffice = Process.Start(start)) {
           Task<string> errors = soffice.StandardError.ReadToEndAsync();
-          said = soffice.StandardOutput.ReadToEnd() + errors.Result;
+          output = soffice.StandardOutput.ReadToEnd() + errors.Result;
           soffice.WaitForExit();
         }
         string[] pdfs = Directory.GetFiles(outDir, "*.pdf");
-        if (pdfs.Length < 1) throw new Exception("soffice made no PDF: " + said);
+        if (pdfs.Length < 1) throw new Exception("soffice made no PDF: " + output);
         File.Copy(pdfs[0], pdfFile, true);
       } finally {
         Directory.Delete(outDir, true);
