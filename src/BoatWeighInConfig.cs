@@ -16,7 +16,6 @@ namespace BoatWeighIn {
 
 
       public void LoadConfig(string configfile) {
-        int found = 0;
         String line;
         try {
 
@@ -36,13 +35,10 @@ namespace BoatWeighIn {
               string value = line.Substring( line.IndexOf("=")+1 ).TrimStart();
               cfg.Add(new Tuple<string,string>(key, value));
 
-
-            found++;
           }
           file.Close();
         }
-        catch (Exception e) {
-          string err  = e.Message;
+        catch (Exception) {
           string path = System.IO.Directory.GetCurrentDirectory(); 
           throw new Exception("The file BoatWeighIn.cfg cannot be found in " + path);
         }

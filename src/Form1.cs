@@ -232,8 +232,7 @@ using BoatWeighIn.Properties;
         // config object holds.
         boatWeighInConfig.LoadConfig(fileName);
       } catch (Exception ex) {
-        string msg = ex.Message;
-        Log(msg, true);
+        Log(ex.Message, true);
       }
       //---
       txtFTPServerURL.Text = boatWeighInConfig.GetCFGValue("ftpserverurl");
@@ -260,8 +259,7 @@ using BoatWeighIn.Properties;
         string regattaEndDate = boatWeighInConfig.GetCFGValue("regattaenddate");
         dtpEndDate.Value = BoatWeighInConfig.GetConfigDate_MM_dd_yyyy(regattaEndDate);
       } catch (Exception ex) {
-        string msg = ex.Message;
-        Log("There is an issue with the .cfg regatta date formats " + msg, true);
+        Log("There is an issue with the .cfg regatta date formats " + ex.Message, true);
       }
       txtCertReferee.Text = boatWeighInConfig.GetCFGValue("referee");
 
@@ -2185,8 +2183,7 @@ using BoatWeighIn.Properties;
       // and height. RotateFlip turns the image itself.
       flowLayoutPanel1.Controls.RemoveAt(i);
       Image image = myPictureBox.Image;
-      RotateFlipType flip = RotateFlipType.Rotate90FlipNone;
-      image.RotateFlip(flip);
+      image.RotateFlip(RotateFlipType.Rotate90FlipNone);
       myPictureBox.Height = image.Height;
       myPictureBox.Width = image.Width;
       myPictureBox.Image = image;
@@ -2230,9 +2227,7 @@ using BoatWeighIn.Properties;
       flowLayoutPanel1.Controls.RemoveAt(i);
       Clipboard.Clear();
 
-      // now change color of add button to show "added"
-      DataGridViewButtonCell btn = new DataGridViewButtonCell();
-      btn.Style.BackColor = Color.AliceBlue;
+      // now change the icon of the add button to show "added"
       dataGridView1[0, currentRow].Value = Resources.Check;
       txtCaption.Text = "";
       btnReAddPictures.Visible = true;
@@ -2287,9 +2282,8 @@ using BoatWeighIn.Properties;
       oSaveFileDialog.FilterIndex = 1;
       oSaveFileDialog.RestoreDirectory = true;
       oSaveFileDialog.FileName = txtRTDoc.Text;
-      RichTextBoxStreamType fileType = RichTextBoxStreamType.RichText;
       if (oSaveFileDialog.ShowDialog() != DialogResult.OK) return;
-      richTextBox1.SaveFile(oSaveFileDialog.FileName, fileType);
+      richTextBox1.SaveFile(oSaveFileDialog.FileName, RichTextBoxStreamType.RichText);
 
       // now clear other tab docs
       rtbRegattaTab.Clear();
@@ -2452,7 +2446,7 @@ using BoatWeighIn.Properties;
       AppendDoc(1, "\n--------------------------------------------------\n");      
       // Example: crew "Crew A" and event "Eight" give "Crew A_Eight.rtf". This name later drives
       // the seat-weight suffix and the PDF file name.
-      txtRTDoc.Text = cbTeam.Text + "_" + cbEvent.Text + ".rtf";
+      txtRTDoc.Text = cbTeam.Text + "_" + cbEvent.Text + rtf_ext;
       btnReAddFromRegattaTab.Visible = true;
       // Tab indices follow the order the pages were added to tabControl1: 0 Regatta, 1 Weight
       // Positions, 2 Pictures, 3 Doc View, 4 Remote, 5 Set Up, 6 Gen Web Index. This sends the
@@ -2734,11 +2728,10 @@ using BoatWeighIn.Properties;
     /// changed even if the result is ignored.
     /// </summary>
     Image AddImage(Image baseImage, Image newImage, int x, int y) {
-      Image image = baseImage;
       Graphics g = Graphics.FromImage(baseImage);
       g.DrawImage(newImage, x, y);
       g.Dispose();
-      return image;
+      return baseImage;
     }
 
     private void btnAddPositions_Click(object sender, EventArgs e) {
@@ -2805,21 +2798,20 @@ using BoatWeighIn.Properties;
     private void btnSaveToPDF_Click(object sender, EventArgs e) {
       System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
       try {
-        RichTextBoxStreamType fileType = RichTextBoxStreamType.RichText;
         string rtfFileName = workingPath + "workingdoc.rtf";
         string pdfFile = txtRTDoc.Text;
       
         // Examples: "Crew_Event.rtf" becomes "Crew_Event.pdf", and a name with no dot gets ".pdf"
         // appended. A name with some other extension is kept as is.
-        if (pdfFile.IndexOf(".rtf") > 0) pdfFile = pdfFile.Replace(".rtf", ".pdf");
-        else if (pdfFile.IndexOf(".") < 0) pdfFile += ".pdf";
+        if (pdfFile.IndexOf(rtf_ext) > 0) pdfFile = pdfFile.Replace(rtf_ext, pdf_ext);
+        else if (pdfFile.IndexOf(".") < 0) pdfFile += pdf_ext;
         // just in case user entered a fully qualified name
         string pathRoot = System.IO.Path.GetPathRoot(pdfFile);
           // A relative name has an empty path root and is placed under workingPath. A name that
           // already has a root is used as given.
           if (pathRoot.Length < 1) pdfFile = workingPath + pdfFile;   
         // The RTF is always written to the same working file, which each conversion overwrites.
-        richTextBox1.SaveFile(rtfFileName, fileType);
+        richTextBox1.SaveFile(rtfFileName, RichTextBoxStreamType.RichText);
         OpenOfficeRFTPDF.ConvertToPDF(rtfFileName,pdfFile);
         // pdfFileName is set only after a successful conversion. The upload button relies on it.
         pdfFileName = pdfFile;
@@ -2907,16 +2899,14 @@ using BoatWeighIn.Properties;
       if (openFileDialog2.ShowDialog() == DialogResult.OK) {
         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
         Log("Uploading " + openFileDialog2.FileNames.Length + " files.", true);  
-        string localFile;
         foreach (string file in openFileDialog2.FileNames) {
-          localFile = file;
           try {
-            FTPMethods.UploadFile(txtFTPServerURL.Text, txtUserName.Text, txtPassword.Text, localFile);
+            FTPMethods.UploadFile(txtFTPServerURL.Text, txtUserName.Text, txtPassword.Text, file);
           } catch (Exception ex) {
-            Log("Upload of " + localFile + " failed, and the files after it were not uploaded.\n" + ex.Message, true);
+            Log("Upload of " + file + " failed, and the files after it were not uploaded.\n" + ex.Message, true);
             return;
           }
-          Log("\t" + localFile, false);
+          Log("\t" + file, false);
         }
         Log("Upload completed", true);
         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
@@ -2937,8 +2927,7 @@ using BoatWeighIn.Properties;
       System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
       Log("Testing Connection to " + txtFTPServerURL.Text,true);
       try {
-        string value = FTPMethods.GetDirectoryList(txtFTPServerURL.Text, txtUserName.Text, txtPassword.Text);
-        value = value.Replace("\r", "");
+        FTPMethods.GetDirectoryList(txtFTPServerURL.Text, txtUserName.Text, txtPassword.Text);
         Log("Connection tested OK", true);
       } catch (Exception ex) {
         Log("Connection error " + ex.Message, true);
@@ -3033,9 +3022,8 @@ using BoatWeighIn.Properties;
     /// Save the edited .cfg file from our monitor
     /// </summary>
     private void saveCfgAfterEdit() {
-      RichTextBoxStreamType fileType = RichTextBoxStreamType.PlainText;
       // The config is saved as plain text, so any formatting in the box is dropped.
-      richTextBox1.SaveFile(workingPath + "BoatWeighIn.cfg", fileType);
+      richTextBox1.SaveFile(workingPath + "BoatWeighIn.cfg", RichTextBoxStreamType.PlainText);
       cfgMaint = false;
       btnLoadConfig.Text = "Load CFG";
       btnClearDocView.Enabled = true;
@@ -3073,13 +3061,12 @@ using BoatWeighIn.Properties;
       openFileDialog3.Filter = "pdf files (*.pdf)|*.pdf|All files (*.*)|*.*";
       openFileDialog3.FilterIndex = 1;
       openFileDialog3.Multiselect = true;
-      int intC = 0;
       if (openFileDialog3.ShowDialog() == DialogResult.OK) {
         List<string> fileList = new List<string>();
         foreach (string file in openFileDialog3.FileNames) {
           // Only names containing ".pdf" are kept, and folders are stripped before the links are
           // built. The result is shown here and not uploaded.
-          if (file.Contains(".pdf")) {
+          if (file.Contains(pdf_ext)) {
             string name = System.IO.Path.GetFileName(file);
             fileList.Add(name);
           }
