@@ -2812,7 +2812,7 @@ using BoatWeighIn.Properties;
           if (pathRoot.Length < 1) pdfFile = workingPath + pdfFile;   
         // The RTF is always written to the same working file, which each conversion overwrites.
         richTextBox1.SaveFile(rtfFileName, RichTextBoxStreamType.RichText);
-        OpenOfficeRFTPDF.ConvertToPDF(rtfFileName,pdfFile);
+        OpenOfficeRTFPDF.ConvertToPDF(rtfFileName,pdfFile);
         // pdfFileName is set only after a successful conversion. The upload button relies on it.
         pdfFileName = pdfFile;
         Log("Created PDF file\n" + pdfFile, true);

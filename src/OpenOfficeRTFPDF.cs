@@ -4,7 +4,7 @@ using System.IO;
 using System.Threading.Tasks;
 
 namespace BoatWeighIn {
-  static class OpenOfficeRFTPDF {
+  static class OpenOfficeRTFPDF {
     /// <summary>
     /// Turns rtfFile into a PDF at pdfFile, replacing one there, with the office suite's soffice.
     /// soffice names its output after the input, so it writes into a folder of its own, with a
